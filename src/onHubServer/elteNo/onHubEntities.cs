@@ -12,7 +12,6 @@ namespace elteNo
     
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
-            throw new UnintentionalCodeFirstException();
         }
     
         public virtual DbSet<measurement> measurements { get; set; }

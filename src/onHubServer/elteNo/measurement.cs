@@ -1,0 +1,9 @@
+namespace elteNo
+{
+    using System;
+    
+    public partial class measurement
+    {
+        public int id { get; set; }
+    }
+}
